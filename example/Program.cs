@@ -1,6 +1,7 @@
 // The library's example: it plays the host app's part over the stand-in host in stubs/, and runs
 // each job once, printing what came back.
 using System;
+using Android.Media;
 using Android.Net;
 using Android.OS;
 using Jvm;
@@ -8,7 +9,29 @@ using Jvm;
 static class Program {
 	static void Main ()
 	{
+		RemoteControlClientJob ();
 		NetworkInfoJob ();
+	}
+
+	static void RemoteControlClientJob ()
+	{
+		Console.WriteLine ("== RemoteControlClient");
+		var intent = Vm.Wrap<Android.App.PendingIntent> (new Jvm.android.app.PendingIntent ());
+		var client = new RemoteControlClient (intent);
+		var javaSide = (Jvm.android.media.RemoteControlClient) Vm.Unwrap (client);
+		client.SetTransportControlFlags (RemoteControlFlags.Play | RemoteControlFlags.Pause | RemoteControlFlags.Next);
+		foreach (var state in new [] { RemoteControlPlayState.Buffering, RemoteControlPlayState.Playing, RemoteControlPlayState.Paused }) {
+			client.SetPlaybackState (state);
+			Console.WriteLine ($"state {(RemoteControlPlayState) javaSide.PlaybackState}, flags {(RemoteControlFlags) javaSide.TransportControlFlags}");
+		}
+		client.EditMetadata (true)
+			.PutString (MetadataKey.Title, "Song")
+			.PutString (MetadataKey.Artist, "Band")
+			.PutLong (MetadataKey.Duration, 215000)
+			.PutBitmap (BitmapKey.Artwork, Vm.Wrap<Android.Graphics.Bitmap> (new Jvm.android.graphics.Bitmap (64, 64)))
+			.Apply ();
+		foreach (var entry in javaSide.Metadata)
+			Console.WriteLine ($"metadata {(entry.Key == (int) BitmapKey.Artwork ? BitmapKey.Artwork.ToString () : ((MetadataKey) entry.Key).ToString ())}: {entry.Value}");
 	}
 
 	static void NetworkInfoJob ()

@@ -1,3 +1,4 @@
+using Android.Media;
 using Android.Net;
 using Android.OS;
 using Jvm;
@@ -26,6 +27,31 @@ namespace Tests {
 			Assert.Equal (1, parcel.readInt ());
 			Assert.Equal ("WIFI", parcel.readString ());
 			Assert.Equal (1, parcel.readInt ());
+		}
+	}
+
+	public class RemoteControlClientTests {
+		[Fact]
+		public void KeepsPlaybackStateFlagsAndAppliedMetadata ()
+		{
+			var client = new RemoteControlClient (Vm.Wrap<Android.App.PendingIntent> (new Jvm.android.app.PendingIntent ()));
+			var javaSide = (Jvm.android.media.RemoteControlClient) Vm.Unwrap (client);
+			client.SetPlaybackState (RemoteControlPlayState.Playing);
+			client.SetTransportControlFlags (RemoteControlFlags.Play | RemoteControlFlags.Stop);
+			Assert.Equal ((int) RemoteControlPlayState.Playing, javaSide.PlaybackState);
+			Assert.Equal (36, javaSide.TransportControlFlags);
+
+			var editor = client.EditMetadata (true);
+			Assert.Same (editor, editor.PutString (MetadataKey.Title, "Song"));
+			editor.PutLong (MetadataKey.Duration, 1000);
+			Assert.Empty (javaSide.Metadata);
+			editor.Apply ();
+			client.EditMetadata (false).PutString (MetadataKey.Artist, "Band").Apply ();
+			Assert.Equal ("Song", javaSide.Metadata [(int) MetadataKey.Title]);
+			Assert.Equal ("Band", javaSide.Metadata [(int) MetadataKey.Artist]);
+
+			client.EditMetadata (true).PutString (MetadataKey.Album, "Album").Apply ();
+			Assert.Single (javaSide.Metadata);
 		}
 	}
 }
