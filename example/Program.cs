@@ -4,13 +4,61 @@ using System;
 using Android.Media;
 using Android.Net;
 using Android.OS;
+using Android.Support.V4.Content;
 using Jvm;
 
 static class Program {
 	static void Main ()
 	{
+		LoaderJob ();
 		RemoteControlClientJob ();
 		NetworkInfoJob ();
+	}
+
+	// A managed loader: the Java side calls its hooks through their n_ callbacks.
+	class CountingLoader : Loader {
+		int loads;
+
+		public CountingLoader (Android.Content.Context context) : base (context) {}
+
+		protected override void OnStartLoading ()
+		{
+			Console.WriteLine ("OnStartLoading");
+			ForceLoad ();
+		}
+
+		protected override void OnForceLoad ()
+		{
+			Console.WriteLine ("OnForceLoad");
+			DeliverResult (new Java.Lang.String ("result " + ++loads));
+		}
+
+		protected override void OnReset ()
+		{
+			Console.WriteLine ("OnReset");
+			base.OnReset ();
+		}
+	}
+
+	static void LoaderJob ()
+	{
+		Console.WriteLine ("== Loader");
+		var loader = new CountingLoader (Vm.Wrap<Android.Content.Context> (new Jvm.android.content.Context ()));
+		loader.LoadComplete += (sender, e) => Console.WriteLine ($"LoadComplete: {e.P1} (id {e.P0.Id})");
+		loader.StartLoading ();
+		loader.StopLoading ();
+		var observer = (Jvm.android.database.ContentObserver) Vm.Unwrap (new Loader.ForceLoadContentObserver (loader));
+		observer.dispatchChange (false);
+		Console.WriteLine ($"started {loader.IsStarted}, content changed {loader.TakeContentChanged ()}, again {loader.TakeContentChanged ()}");
+		loader.StartLoading ();
+		observer.dispatchChange (false);
+		loader.Abandon ();
+		Console.WriteLine ($"abandoned {loader.IsAbandoned}, data {loader.DataToString (new Java.Lang.String ("x"))}");
+		var writer = new Jvm.java.io.PrintWriter ();
+		loader.Dump ("  ", null, Vm.Wrap<Java.IO.PrintWriter> (writer), new string [0]);
+		Console.Write (writer.toString ());
+		loader.Reset ();
+		Console.WriteLine ($"reset {loader.IsReset}, started {loader.IsStarted}");
 	}
 
 	static void RemoteControlClientJob ()

@@ -872,6 +872,31 @@ namespace Android.Support.V4.Content {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_unregisterListener_Landroid_support_v4_content_Loader_OnLoadCompleteListener_, new JValue (p0));
 		}
 
+		/// <summary>
+		/// The implementor registered for LoadComplete, created with the first handler and
+		/// unregistered when the last one is removed.
+		/// </summary>
+		IOnLoadCompleteListenerImplementor __load_complete_implementor;
+
+		public event EventHandler<LoadCompleteEventArgs> LoadComplete {
+			add {
+				if (__load_complete_implementor == null) {
+					__load_complete_implementor = new IOnLoadCompleteListenerImplementor (this);
+					RegisterListener (Id, __load_complete_implementor);
+				}
+				__load_complete_implementor.Handler += value;
+			}
+			remove {
+				if (__load_complete_implementor == null)
+					return;
+				__load_complete_implementor.Handler -= value;
+				if (IOnLoadCompleteListenerImplementor.__IsEmpty (__load_complete_implementor)) {
+					UnregisterListener (__load_complete_implementor);
+					__load_complete_implementor = null;
+				}
+			}
+		}
+
 
 // Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.content']/class[@name='Loader.ForceLoadContentObserver']"
 		[global::Android.Runtime.Register ("android/support/v4/content/Loader$ForceLoadContentObserver", DoNotGenerateAcw=true)]

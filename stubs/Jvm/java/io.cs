@@ -10,6 +10,7 @@ namespace Jvm.java.io {
 		readonly StringBuilder text = new StringBuilder ();
 
 		public void print (string s) { text.Append (s); }
+		public void print (bool b) { text.Append (b ? "true" : "false"); }
 		public void print (object o) { text.Append (o is string s ? s : o == null ? "null" : o.ToString ()); }
 		public void println (string s) { text.Append (s).Append ('\n'); }
 		public void println () { text.Append ('\n'); }
