@@ -4,15 +4,46 @@ using System;
 using Android.Media;
 using Android.Net;
 using Android.OS;
+using Android.Runtime;
+using Android.Support.V4.App;
 using Android.Support.V4.Content;
 using Jvm;
 
 static class Program {
 	static void Main ()
 	{
+		FragmentTransactionJob ();
 		LoaderJob ();
 		RemoteControlClientJob ();
 		NetworkInfoJob ();
+	}
+
+	static void FragmentTransactionJob ()
+	{
+		Console.WriteLine ("== FragmentTransaction");
+		var manager = new Jvm.android.support.v4.app.FragmentManager ();
+		var list = new Fragment ();
+		var detail = new Fragment ();
+		var first = Java.Lang.Object.GetObject<FragmentTransaction> (Vm.Handle (manager.beginTransaction ()), JniHandleOwnership.DoNotTransfer);
+		Console.WriteLine ($"empty {first.IsEmpty}");
+		first.SetCustomAnimations (1, 2)
+			.Add (10, list, "list")
+			.Add (detail, "detail")
+			.Hide (detail)
+			.SetTransition (4097)
+			.SetBreadCrumbTitle (new Java.Lang.String ("Lists"))
+			.AddToBackStack ("open");
+		Console.WriteLine ($"empty {first.IsEmpty}, commit {first.Commit ()}");
+		var second = Java.Lang.Object.GetObject<FragmentTransaction> (Vm.Handle (manager.beginTransaction ()), JniHandleOwnership.DoNotTransfer);
+		second.Replace (10, detail).Show (detail).Detach (list).Attach (list).Remove (list).DisallowAddToBackStack ();
+		Console.WriteLine ($"back stack allowed {second.IsAddToBackStackAllowed}, commit {second.CommitAllowingStateLoss ()}");
+		try {
+			second.Commit ();
+		} catch (Java.Lang.IllegalStateException e) {
+			Console.WriteLine ("second commit: " + e.Message);
+		}
+		foreach (var record in manager.Committed)
+			Console.WriteLine ($"{record.Name ?? "(no name)"}: {record.Ops.Count} ops, index {record.Index}, title {record.BreadCrumbTitleText}");
 	}
 
 	// A managed loader: the Java side calls its hooks through their n_ callbacks.
