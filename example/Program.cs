@@ -7,6 +7,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Support.V4.Content;
+using Android.Support.V4.Widget;
 using Jvm;
 
 static class Program {
@@ -14,6 +15,7 @@ static class Program {
 	{
 		FragmentTransactionJob ();
 		LoaderJob ();
+		SimpleCursorAdapterJob ();
 		RemoteControlClientJob ();
 		NetworkInfoJob ();
 	}
@@ -90,6 +92,53 @@ static class Program {
 		Console.Write (writer.toString ());
 		loader.Reset ();
 		Console.WriteLine ($"reset {loader.IsReset}, started {loader.IsStarted}");
+	}
+
+	// A managed view binder: it binds the name column itself, upper-cased, and leaves the rest.
+	class UpperCaseNames : Java.Lang.Object, SimpleCursorAdapter.IViewBinder {
+		public bool SetViewValue (Android.Views.View view, Android.Database.ICursor cursor, int column)
+		{
+			var javaCursor = (Jvm.android.database.Cursor) Vm.Unwrap (cursor);
+			if (javaCursor.getColumnIndex ("name") != column)
+				return false;
+			((Jvm.android.widget.TextView) Vm.Unwrap (view)).setText (javaCursor.getString (column).ToUpperInvariant ());
+			return true;
+		}
+	}
+
+	class NameAndId : Java.Lang.Object, SimpleCursorAdapter.ICursorToStringConverter {
+		public Java.Lang.ICharSequence ConvertToStringFormatted (Android.Database.ICursor cursor)
+		{
+			var javaCursor = (Jvm.android.database.Cursor) Vm.Unwrap (cursor);
+			return new Java.Lang.String (javaCursor.getString (1) + " #" + javaCursor.getString (0));
+		}
+	}
+
+	static void SimpleCursorAdapterJob ()
+	{
+		Console.WriteLine ("== SimpleCursorAdapter");
+		var context = Vm.Wrap<Android.Content.Context> (new Jvm.android.content.Context ());
+		var table = new Jvm.android.database.MatrixCursor (new [] { "_id", "name", "icon" });
+		table.addRow (1, "ann", "17");
+		table.addRow (2, "bob", "content://pictures/bob");
+		var cursor = Vm.Wrap<Android.Database.ICursor> (table);
+		var name = new Jvm.android.widget.TextView (1);
+		var icon = new Jvm.android.widget.ImageView (2);
+		var row = Vm.Wrap<Android.Views.View> (new Jvm.android.view.View (100, name, icon));
+		var adapter = new SimpleCursorAdapter (context, 0, cursor, new [] { "name", "icon" }, new [] { 1, 2 }, 0);
+		var javaAdapter = (Jvm.android.support.v4.widget.SimpleCursorAdapter) Vm.Unwrap (adapter);
+		foreach (var binder in new [] { null, new UpperCaseNames () }) {
+			adapter.ViewBinder = binder;
+			for (int i = 0; table.moveToPosition (i); i++) {
+				adapter.BindView (row, context, cursor);
+				Console.WriteLine ($"{(binder == null ? "plain" : "binder")} row {i}: text {name.getText ()}, image {icon.ImageResource} {icon.ImageUri}");
+			}
+		}
+		table.moveToPosition (1);
+		adapter.StringConversionColumn = 2;
+		Console.WriteLine ($"conversion column: {javaAdapter.convertToString (table)}");
+		adapter.CursorToStringConverter = new NameAndId ();
+		Console.WriteLine ($"converter: {javaAdapter.convertToString (table)}");
 	}
 
 	static void RemoteControlClientJob ()
