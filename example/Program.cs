@@ -13,11 +13,100 @@ using Jvm;
 static class Program {
 	static void Main ()
 	{
+		NavUtilsJob ();
+		TaskStackBuilderJob ();
 		FragmentTransactionJob ();
 		LoaderJob ();
 		SimpleCursorAdapterJob ();
 		RemoteControlClientJob ();
 		NetworkInfoJob ();
+	}
+
+	// The host app's manifest: Detail -> List -> Home, List naming its parent relative to the package.
+	const string Package = "com.example.notes";
+
+	static Jvm.android.content.Context NotesApp ()
+	{
+		var packages = new Jvm.android.content.pm.PackageManager ();
+		packages.AddActivity (Package, Package + ".HomeActivity", null);
+		packages.AddActivity (Package, Package + ".ListActivity", ".HomeActivity");
+		packages.AddActivity (Package, Package + ".DetailActivity", Package + ".ListActivity");
+		Vm.DefineClass ("com/example/notes/DetailActivity", "android/app/Activity");
+		return new Jvm.android.content.Context (Package, packages);
+	}
+
+	static Jvm.android.app.Activity Open (Jvm.android.content.Context app, string name, string action)
+	{
+		var component = new Jvm.android.content.ComponentName (Package, Package + name);
+		return new Jvm.android.app.Activity (app, component, new Jvm.android.content.Intent ().setComponent (component).setAction (action));
+	}
+
+	static void NavUtilsJob ()
+	{
+		Console.WriteLine ("== NavUtils");
+		var app = NotesApp ();
+		var context = Vm.Wrap<Android.Content.Context> (app);
+		var detail = Open (app, ".DetailActivity", "com.example.notes.VIEW");
+		var home = Vm.Wrap<Android.App.Activity> (Open (app, ".HomeActivity", Jvm.android.content.Intent.ACTION_MAIN));
+		var list = new Jvm.android.content.ComponentName (Package, Package + ".ListActivity");
+		Console.WriteLine ($"parent of Detail: {NavUtils.GetParentActivityName (Vm.Wrap<Android.App.Activity> (detail))}");
+		Console.WriteLine ($"parent intent of Detail: {NavUtils.GetParentActivityIntent (Vm.Wrap<Android.App.Activity> (detail))}");
+		Console.WriteLine ($"parent of List: {NavUtils.GetParentActivityName (context, Vm.Wrap<Android.Content.ComponentName> (list))}");
+		Console.WriteLine ($"parent intent of List: {NavUtils.GetParentActivityIntent (context, Vm.Wrap<Android.Content.ComponentName> (list))}");
+		Console.WriteLine ($"parent intent of the Detail class: {NavUtils.GetParentActivityIntent (context, Java.Lang.Class.ForName (Package + ".DetailActivity"))}");
+		Console.WriteLine ($"parent of Home: {NavUtils.GetParentActivityName (home) ?? "(none)"}, intent {NavUtils.GetParentActivityIntent (home)?.ToString () ?? "(none)"}");
+		var up = NavUtils.GetParentActivityIntent (Vm.Wrap<Android.App.Activity> (detail));
+		Console.WriteLine ($"Detail should recreate task: {NavUtils.ShouldUpRecreateTask (Vm.Wrap<Android.App.Activity> (detail), up)}, Home: {NavUtils.ShouldUpRecreateTask (home, up)}");
+		NavUtils.NavigateUpFromSameTask (Vm.Wrap<Android.App.Activity> (detail));
+		Console.WriteLine ($"navigate up from Detail: started {detail.Started [0]}, finishing {detail.isFinishing ()}");
+		try {
+			NavUtils.NavigateUpFromSameTask (home);
+		} catch (Java.Lang.IllegalArgumentException e) {
+			Console.WriteLine ("navigate up from Home: " + e.Message);
+		}
+	}
+
+	// A managed impl: Java's getPendingIntent reaches it through its n_ callback.
+	class LoggingImpl : TaskStackBuilder.TaskStackBuilderImplHoneycomb {
+		public LoggingImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JNIEnv.CreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public override Android.App.PendingIntent GetPendingIntent (Android.Content.Context p0, Android.Content.Intent[] p1, int p2, int p3, Android.OS.Bundle p4)
+		{
+			Console.WriteLine ($"managed impl: {p1.Length} intents, request {p2}");
+			return base.GetPendingIntent (p0, p1, p2, p3, p4);
+		}
+	}
+
+	static void TaskStackBuilderJob ()
+	{
+		Console.WriteLine ("== TaskStackBuilder");
+		var app = NotesApp ();
+		var detail = Open (app, ".DetailActivity", null);
+		var builder = TaskStackBuilder.Create (Vm.Wrap<Android.Content.Context> (app))
+			.AddParentStack (Vm.Wrap<Android.App.Activity> (detail))
+			.AddNextIntent (Vm.Wrap<Android.Content.Intent> (detail.getIntent ()));
+		Console.WriteLine ($"{builder.IntentCount} intents; 0: {builder.GetIntent (0)}; 2: {((Jvm.android.content.Intent) Vm.Unwrap (builder.EditIntentAt (2))).setAction ("com.example.notes.VIEW")}");
+		foreach (var intent in builder.GetIntents ())
+			Console.WriteLine ("getIntents: " + intent);
+		var pending = (Jvm.android.app.PendingIntent) Vm.Unwrap (builder.GetPendingIntent (1, 0));
+		Console.WriteLine ($"pending intent: request {pending.RequestCode}, {pending.Intents.Length} intents");
+		var saved = Jvm.android.support.v4.app.TaskStackBuilder.IMPL;
+		Jvm.android.support.v4.app.TaskStackBuilder.IMPL = (Jvm.android.support.v4.app.TaskStackBuilder.TaskStackBuilderImpl) Vm.Unwrap (new LoggingImpl ());
+		pending = (Jvm.android.app.PendingIntent) Vm.Unwrap (builder.GetPendingIntent (2, 0, null));
+		Jvm.android.support.v4.app.TaskStackBuilder.IMPL = saved;
+		Console.WriteLine ($"through the managed impl: request {pending.RequestCode}, first {pending.Intents [0]}");
+		builder.StartActivities ();
+		Console.WriteLine ($"started {app.Started.Count} activities, top {app.Started [app.Started.Count - 1]}");
+		var byClass = TaskStackBuilder.From (Vm.Wrap<Android.Content.Context> (app)).AddParentStack (Java.Lang.Class.ForName (Package + ".DetailActivity"));
+		Console.WriteLine ($"parent stack of the Detail class: {byClass.IntentCount} intents");
+		try {
+			TaskStackBuilder.Create (Vm.Wrap<Android.Content.Context> (app)).GetPendingIntent (0, 0);
+		} catch (Java.Lang.IllegalStateException e) {
+			Console.WriteLine ("empty builder: " + e.Message);
+		}
 	}
 
 	static void FragmentTransactionJob ()

@@ -34,3 +34,13 @@ namespace Jvm.android.os {
 		public int size () { return map.Count; }
 	}
 }
+
+namespace Jvm.android.os {
+
+	public static class Build {
+		public static class VERSION {
+			// The platform level the stand-in host reports: Jelly Bean.
+			public const int SDK_INT = 16;
+		}
+	}
+}
