@@ -18,6 +18,64 @@ namespace Android.Support.V4.View.Accessibility {
 	public partial class AccessibilityRecordCompat : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.view.accessibility']/class[@name='AccessibilityRecordCompat']/class[@name='AccessibilityRecordIcsImpl']"
 		public partial class AccessibilityRecordIcsImpl : global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl {
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/view/accessibility/AccessibilityRecordCompat$AccessibilityRecordIcsImpl", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (AccessibilityRecordIcsImpl); }
+			}
+
+			protected AccessibilityRecordIcsImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static Delegate cb_getCurrentItemIndex_Ljava_lang_Object_;
+			static Delegate cb_getFromIndex_Ljava_lang_Object_;
+			static Delegate cb_getItemCount_Ljava_lang_Object_;
+			static Delegate cb_getParcelableData_Ljava_lang_Object_;
+			static Delegate cb_getRemovedCount_Ljava_lang_Object_;
+			static Delegate cb_getScrollX_Ljava_lang_Object_;
+			static Delegate cb_getScrollY_Ljava_lang_Object_;
+			static Delegate cb_getSource_Ljava_lang_Object_;
+			static Delegate cb_getText_Ljava_lang_Object_;
+			static Delegate cb_getToIndex_Ljava_lang_Object_;
+			static Delegate cb_getWindowId_Ljava_lang_Object_;
+			static Delegate cb_isChecked_Ljava_lang_Object_;
+			static Delegate cb_isEnabled_Ljava_lang_Object_;
+			static Delegate cb_isFullScreen_Ljava_lang_Object_;
+			static IntPtr id_getCurrentItemIndex_Ljava_lang_Object_;
+			static IntPtr id_getFromIndex_Ljava_lang_Object_;
+			static IntPtr id_getItemCount_Ljava_lang_Object_;
+			static IntPtr id_getParcelableData_Ljava_lang_Object_;
+			static IntPtr id_getRemovedCount_Ljava_lang_Object_;
+			static IntPtr id_getScrollX_Ljava_lang_Object_;
+			static IntPtr id_getScrollY_Ljava_lang_Object_;
+			static IntPtr id_getSource_Ljava_lang_Object_;
+			static IntPtr id_getText_Ljava_lang_Object_;
+			static IntPtr id_getToIndex_Ljava_lang_Object_;
+			static IntPtr id_getWindowId_Ljava_lang_Object_;
+			static IntPtr id_isChecked_Ljava_lang_Object_;
+			static IntPtr id_isEnabled_Ljava_lang_Object_;
+			static IntPtr id_isFullScreen_Ljava_lang_Object_;
+			static IntPtr id_isPassword_Ljava_lang_Object_;
+			static IntPtr id_isScrollable_Ljava_lang_Object_;
+			static IntPtr id_obtain;
+			static IntPtr id_obtain_Ljava_lang_Object_;
+			static IntPtr id_recycle_Ljava_lang_Object_;
+			static IntPtr id_setAddedCount_Ljava_lang_Object_I;
+			static IntPtr id_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static IntPtr id_setChecked_Ljava_lang_Object_Z;
+			static IntPtr id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static IntPtr id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static IntPtr id_setCurrentItemIndex_Ljava_lang_Object_I;
+			static IntPtr id_setEnabled_Ljava_lang_Object_Z;
+
 			#pragma warning disable 0169
 			/// <summary>
 			/// The binding runtime finds this method through the third Register argument on

@@ -15,7 +15,6 @@ using Android.Runtime;
 
 	namespace Android.Support.V4.View.Accessibility {
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.view.accessibility']/class[@name='AccessibilityRecordCompat']"
-		[global::Android.Runtime.Register ("android/support/v4/view/accessibility/AccessibilityRecordCompat", DoNotGenerateAcw=true)]
 		public partial class AccessibilityRecordCompat : global::Java.Lang.Object {
 			// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.view.accessibility']/class[@name='AccessibilityRecordCompat.AccessibilityRecordIcsImpl']"
 			[global::Android.Runtime.Register ("android/support/v4/view/accessibility/AccessibilityRecordCompat$AccessibilityRecordIcsImpl", DoNotGenerateAcw=true)]

@@ -20,8 +20,64 @@ namespace Android.Support.V4.View.Accessibility {
 		/// <summary>
 		///  <para><c><a href="https://developer.android.com/reference/android/support/v4/view/accessibility/AccessibilityRecordCompat.html">android.support.v4.view.accessibility.AccessibilityRecordCompat</a></c></para>
 		/// </summary>
-		[global::Android.Runtime.Register ("android/support/v4/view/accessibility/AccessibilityRecordCompat$AccessibilityRecordStubImpl", DoNotGenerateAcw=true)]
 		public partial class AccessibilityRecordStubImpl : global::Java.Lang.Object, global::Android.Runtime.IJavaObject, global::System.IDisposable, IAccessibilityRecordImpl {
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/view/accessibility/AccessibilityRecordCompat$AccessibilityRecordStubImpl", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (AccessibilityRecordStubImpl); }
+			}
+
+			protected AccessibilityRecordStubImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static Delegate cb_getMaxScrollX_Ljava_lang_Object_;
+			static Delegate cb_getMaxScrollY_Ljava_lang_Object_;
+			static Delegate cb_getParcelableData_Ljava_lang_Object_;
+			static Delegate cb_getRemovedCount_Ljava_lang_Object_;
+			static Delegate cb_getScrollX_Ljava_lang_Object_;
+			static Delegate cb_getScrollY_Ljava_lang_Object_;
+			static Delegate cb_getSource_Ljava_lang_Object_;
+			static Delegate cb_getText_Ljava_lang_Object_;
+			static Delegate cb_getToIndex_Ljava_lang_Object_;
+			static Delegate cb_getWindowId_Ljava_lang_Object_;
+			static Delegate cb_isChecked_Ljava_lang_Object_;
+			static Delegate cb_isEnabled_Ljava_lang_Object_;
+			static Delegate cb_isFullScreen_Ljava_lang_Object_;
+			static IntPtr id_getItemCount_Ljava_lang_Object_;
+			static IntPtr id_getMaxScrollX_Ljava_lang_Object_;
+			static IntPtr id_getMaxScrollY_Ljava_lang_Object_;
+			static IntPtr id_getParcelableData_Ljava_lang_Object_;
+			static IntPtr id_getRemovedCount_Ljava_lang_Object_;
+			static IntPtr id_getScrollX_Ljava_lang_Object_;
+			static IntPtr id_getScrollY_Ljava_lang_Object_;
+			static IntPtr id_getSource_Ljava_lang_Object_;
+			static IntPtr id_getText_Ljava_lang_Object_;
+			static IntPtr id_getToIndex_Ljava_lang_Object_;
+			static IntPtr id_getWindowId_Ljava_lang_Object_;
+			static IntPtr id_isChecked_Ljava_lang_Object_;
+			static IntPtr id_isEnabled_Ljava_lang_Object_;
+			static IntPtr id_isFullScreen_Ljava_lang_Object_;
+			static IntPtr id_setFromIndex_Ljava_lang_Object_I;
+			static IntPtr id_setFullScreen_Ljava_lang_Object_Z;
+			static IntPtr id_setItemCount_Ljava_lang_Object_I;
+			static IntPtr id_setMaxScrollX_Ljava_lang_Object_I;
+			static IntPtr id_setMaxScrollY_Ljava_lang_Object_I;
+			static IntPtr id_setParcelableData_Ljava_lang_Object_Landroid_os_Parcelable_;
+			static IntPtr id_setPassword_Ljava_lang_Object_Z;
+			static IntPtr id_setRemovedCount_Ljava_lang_Object_I;
+			static IntPtr id_setScrollX_Ljava_lang_Object_I;
+			static IntPtr id_setScrollY_Ljava_lang_Object_I;
+			static IntPtr id_setScrollable_Ljava_lang_Object_Z;
+			static IntPtr id_setSource_Ljava_lang_Object_Landroid_view_View_;
+			static IntPtr id_setSource_Ljava_lang_Object_Landroid_view_View_I;
 
 			/// <summary>
 			/// The attribute binds this method to Java getItemCount with descriptor

@@ -16,6 +16,88 @@ namespace Android.Support.V4.View.Accessibility {
 	/// </summary>
 	public unsafe partial class AccessibilityRecordCompat : global::Java.Lang.Object {
 
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/support/v4/view/accessibility/AccessibilityRecordCompat", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (AccessibilityRecordCompat); }
+		}
+
+		protected AccessibilityRecordCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_getImpl;
+		static Delegate cb_getItemCount;
+		static Delegate cb_getMaxScrollX;
+		static Delegate cb_getMaxScrollY;
+		static Delegate cb_getParcelableData;
+		static Delegate cb_getRemovedCount;
+		static Delegate cb_getScrollX;
+		static Delegate cb_getScrollY;
+		static Delegate cb_getSource;
+		static Delegate cb_isFullScreen;
+		static Delegate cb_isPassword;
+		static Delegate cb_isScrollable;
+		static Delegate cb_setFullScreen_Z;
+		static Delegate cb_setItemCount_I;
+		static Delegate cb_setMaxScrollX_I;
+		static Delegate cb_setMaxScrollY_I;
+		static Delegate cb_setParcelableData_Landroid_os_Parcelable_;
+		static Delegate cb_setPassword_Z;
+		static Delegate cb_setRemovedCount_I;
+		static Delegate cb_setScrollX_I;
+		static Delegate cb_setScrollY_I;
+		static Delegate cb_setScrollable_Z;
+		static IntPtr id_getFromIndex;
+		static IntPtr id_getImpl;
+		static IntPtr id_getItemCount;
+		static IntPtr id_getMaxScrollX;
+		static IntPtr id_getMaxScrollY;
+		static IntPtr id_getParcelableData;
+		static IntPtr id_getRemovedCount;
+		static IntPtr id_getScrollX;
+		static IntPtr id_getScrollY;
+		static IntPtr id_isFullScreen;
+		static IntPtr id_isPassword;
+		static IntPtr id_isScrollable;
+		static IntPtr id_setFromIndex_I;
+		static IntPtr id_setFullScreen_Z;
+		static IntPtr id_setItemCount_I;
+		static IntPtr id_setMaxScrollX_I;
+		static IntPtr id_setMaxScrollY_I;
+		static IntPtr id_setParcelableData_Landroid_os_Parcelable_;
+		static IntPtr id_setPassword_Z;
+		static IntPtr id_setRemovedCount_I;
+		static IntPtr id_setScrollX_I;
+		static IntPtr id_setScrollY_I;
+		static IntPtr id_setScrollable_Z;
+
+		static IntPtr n_GetSource (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat> (native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Source);
+		}
+
+		static IntPtr id_getSource;
+		public virtual global::Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat Source {
+			[global::Android.Runtime.Register ("getSource", "()Landroid/support/v4/view/accessibility/AccessibilityNodeInfoCompat;", "GetGetSourceHandler")]
+			get {
+				if (id_getSource == IntPtr.Zero)
+					id_getSource = JNIEnv.GetMethodID (class_ref, "getSource", "()Landroid/support/v4/view/accessibility/AccessibilityNodeInfoCompat;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat> (JNIEnv.CallObjectMethod (Handle, id_getSource), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getSource), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		// Metadata.xml XPath property reference: path="/api/package[@name='android.support.v4.view.accessibility']/class[@name='AccessibilityRecordCompat']/property[@name='FromIndex']"
 		public virtual int FromIndex {
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.view.accessibility']/class[@name='AccessibilityRecordCompat']/method[@name='getFromIndex' and count(parameter)=0]"

@@ -15,7 +15,25 @@ using Android.Runtime;
 using Android.Views;
 
 namespace Android.Support.V4.View.Accessibility {
+	[global::Android.Runtime.Register ("android/support/v4/view/accessibility/AccessibilityNodeInfoCompat", DoNotGenerateAcw=true)]
 	public partial class AccessibilityNodeInfoCompat : Java.Lang.Object {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/support/v4/view/accessibility/AccessibilityNodeInfoCompat", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (AccessibilityNodeInfoCompat); }
+		}
+
+		protected AccessibilityNodeInfoCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
 		// Metadata.xml XPath interface reference: path="/android-support-v4/android.support.v4.view/class[@name='AccessibilityNodeInfoCompat']/interface[@name='AccessibilityNodeInfoImpl']"
@@ -85,6 +103,84 @@ namespace Android.Support.V4.View.Accessibility {
 			// Metadata.xml XPath method reference: path="/android-support-v4/android.support.v4.view/class[@name='AccessibilityNodeInfoCompat']/interface[@name='AccessibilityNodeInfoImpl']/method[@name='getText' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 			[Register ("getText", "(Ljava/lang/Object;)Ljava/lang/CharSequence;", "GetGetText_Ljava_lang_Object_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
 			Java.Lang.ICharSequence GetTextFormatted (Java.Lang.Object p0);
+
+			[Register ("setPackageName", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetPackageName_Ljava_lang_Object_Ljava_lang_CharSequence_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetPackageName (Java.Lang.Object p0, Java.Lang.ICharSequence p1);
+
+			[Register ("setParent", "(Ljava/lang/Object;Landroid/view/View;)V", "GetSetParent_Ljava_lang_Object_Landroid_view_View_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetParent (Java.Lang.Object p0, Android.Views.View p1);
+
+			[Register ("setParent", "(Ljava/lang/Object;Landroid/view/View;I)V", "GetSetParent_Ljava_lang_Object_Landroid_view_View_IHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetParent (Java.Lang.Object p0, Android.Views.View p1, int p2);
+
+			[Register ("setPassword", "(Ljava/lang/Object;Z)V", "GetSetPassword_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetPassword (Java.Lang.Object p0, bool p1);
+
+			[Register ("setScrollable", "(Ljava/lang/Object;Z)V", "GetSetScrollable_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetScrollable (Java.Lang.Object p0, bool p1);
+
+			[Register ("setSelected", "(Ljava/lang/Object;Z)V", "GetSetSelected_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetSelected (Java.Lang.Object p0, bool p1);
+
+			[Register ("setSource", "(Ljava/lang/Object;Landroid/view/View;)V", "GetSetSource_Ljava_lang_Object_Landroid_view_View_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetSource (Java.Lang.Object p0, Android.Views.View p1);
+
+			[Register ("setSource", "(Ljava/lang/Object;Landroid/view/View;I)V", "GetSetSource_Ljava_lang_Object_Landroid_view_View_IHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetSource (Java.Lang.Object p0, Android.Views.View p1, int p2);
+
+			[Register ("setText", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetText_Ljava_lang_Object_Ljava_lang_CharSequence_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetText (Java.Lang.Object p0, Java.Lang.ICharSequence p1);
+
+			[Register ("setVisibleToUser", "(Ljava/lang/Object;Z)V", "GetSetVisibleToUser_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetVisibleToUser (Java.Lang.Object p0, bool p1);
+
+			[Register ("performAction", "(Ljava/lang/Object;I)Z", "GetPerformAction_Ljava_lang_Object_IHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			bool PerformAction (Java.Lang.Object p0, int p1);
+
+			[Register ("performAction", "(Ljava/lang/Object;ILandroid/os/Bundle;)Z", "GetPerformAction_Ljava_lang_Object_ILandroid_os_Bundle_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			bool PerformAction (Java.Lang.Object p0, int p1, Android.OS.Bundle p2);
+
+			[Register ("recycle", "(Ljava/lang/Object;)V", "GetRecycle_Ljava_lang_Object_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void Recycle (Java.Lang.Object p0);
+
+			[Register ("setAccessibilityFocused", "(Ljava/lang/Object;Z)V", "GetSetAccessibilityFocused_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetAccessibilityFocused (Java.Lang.Object p0, bool p1);
+
+			[Register ("setBoundsInParent", "(Ljava/lang/Object;Landroid/graphics/Rect;)V", "GetSetBoundsInParent_Ljava_lang_Object_Landroid_graphics_Rect_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetBoundsInParent (Java.Lang.Object p0, Android.Graphics.Rect p1);
+
+			[Register ("setBoundsInScreen", "(Ljava/lang/Object;Landroid/graphics/Rect;)V", "GetSetBoundsInScreen_Ljava_lang_Object_Landroid_graphics_Rect_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetBoundsInScreen (Java.Lang.Object p0, Android.Graphics.Rect p1);
+
+			[Register ("setCheckable", "(Ljava/lang/Object;Z)V", "GetSetCheckable_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetCheckable (Java.Lang.Object p0, bool p1);
+
+			[Register ("setChecked", "(Ljava/lang/Object;Z)V", "GetSetChecked_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetChecked (Java.Lang.Object p0, bool p1);
+
+			[Register ("setClassName", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetClassName_Ljava_lang_Object_Ljava_lang_CharSequence_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetClassName (Java.Lang.Object p0, Java.Lang.ICharSequence p1);
+
+			[Register ("setClickable", "(Ljava/lang/Object;Z)V", "GetSetClickable_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetClickable (Java.Lang.Object p0, bool p1);
+
+			[Register ("setContentDescription", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_Handler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetContentDescription (Java.Lang.Object p0, Java.Lang.ICharSequence p1);
+
+			[Register ("setEnabled", "(Ljava/lang/Object;Z)V", "GetSetEnabled_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetEnabled (Java.Lang.Object p0, bool p1);
+
+			[Register ("setFocusable", "(Ljava/lang/Object;Z)V", "GetSetFocusable_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetFocusable (Java.Lang.Object p0, bool p1);
+
+			[Register ("setFocused", "(Ljava/lang/Object;Z)V", "GetSetFocused_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetFocused (Java.Lang.Object p0, bool p1);
+
+			[Register ("setLongClickable", "(Ljava/lang/Object;Z)V", "GetSetLongClickable_Ljava_lang_Object_ZHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetLongClickable (Java.Lang.Object p0, bool p1);
+
+			[Register ("setMovementGranularities", "(Ljava/lang/Object;I)V", "GetSetMovementGranularities_Ljava_lang_Object_IHandler:Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat/IAccessibilityNodeInfoImplInvoker, Mono.Android.Support.v4")]
+			void SetMovementGranularities (Java.Lang.Object p0, int p1);
 		}
 
 		internal partial class IAccessibilityNodeInfoImplInvoker : Java.Lang.Object, IAccessibilityNodeInfoImpl {
@@ -678,6 +774,22 @@ namespace Android.Support.V4.View.Accessibility {
 				// Later requests get the cached delegate, so the native binding for getText stays
 				// the same object.
 				return cb_getText_Ljava_lang_Object_;
+			}
+
+			static IntPtr n_GetText_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				IAccessibilityNodeInfoImpl __this = Java.Lang.Object.GetObject<IAccessibilityNodeInfoImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				Java.Lang.Object p0 = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				IntPtr __ret = CharSequence.ToLocalJniHandle (__this.GetTextFormatted (p0));
+				return __ret;
+			}
+
+			public Java.Lang.ICharSequence GetTextFormatted (Java.Lang.Object p0)
+			{
+				if (id_getText_Ljava_lang_Object_ == IntPtr.Zero)
+					id_getText_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getText", "(Ljava/lang/Object;)Ljava/lang/CharSequence;");
+				Java.Lang.ICharSequence __ret = Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod (Handle, id_getText_Ljava_lang_Object_, new JValue[] { new JValue (p0) }), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			}
 		}
 	}

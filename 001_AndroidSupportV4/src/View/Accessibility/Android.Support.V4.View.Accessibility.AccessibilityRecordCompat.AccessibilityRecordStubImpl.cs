@@ -523,6 +523,443 @@ namespace Android.Support.V4.View.Accessibility
 				__this.SetToIndex (p0, p1);
 			}
 
+					static Delegate cb_getCurrentItemIndex_Ljava_lang_Object_;
+			#pragma warning disable 0169
+			static Delegate GetGetCurrentItemIndex_Ljava_lang_Object_Handler ()
+			{
+				if (cb_getCurrentItemIndex_Ljava_lang_Object_ == null)
+					cb_getCurrentItemIndex_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_GetCurrentItemIndex_Ljava_lang_Object_);
+				return cb_getCurrentItemIndex_Ljava_lang_Object_;
+			}
+
+			static int n_GetCurrentItemIndex_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.GetCurrentItemIndex (p0);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_getCurrentItemIndex_Ljava_lang_Object_;
+			[Register ("getCurrentItemIndex", "(Ljava/lang/Object;)I", "GetGetCurrentItemIndex_Ljava_lang_Object_Handler")]
+			public virtual int GetCurrentItemIndex (global::Java.Lang.Object p0)
+			{
+				if (id_getCurrentItemIndex_Ljava_lang_Object_ == IntPtr.Zero)
+					id_getCurrentItemIndex_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getCurrentItemIndex", "(Ljava/lang/Object;)I");
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod (Handle, id_getCurrentItemIndex_Ljava_lang_Object_, new JValue (p0));
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, id_getCurrentItemIndex_Ljava_lang_Object_, new JValue (p0));
+				return __ret;
+			}
+
+			static Delegate cb_getFromIndex_Ljava_lang_Object_;
+			#pragma warning disable 0169
+			static Delegate GetGetFromIndex_Ljava_lang_Object_Handler ()
+			{
+				if (cb_getFromIndex_Ljava_lang_Object_ == null)
+					cb_getFromIndex_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_GetFromIndex_Ljava_lang_Object_);
+				return cb_getFromIndex_Ljava_lang_Object_;
+			}
+
+			static int n_GetFromIndex_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.GetFromIndex (p0);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_getFromIndex_Ljava_lang_Object_;
+			[Register ("getFromIndex", "(Ljava/lang/Object;)I", "GetGetFromIndex_Ljava_lang_Object_Handler")]
+			public virtual int GetFromIndex (global::Java.Lang.Object p0)
+			{
+				if (id_getFromIndex_Ljava_lang_Object_ == IntPtr.Zero)
+					id_getFromIndex_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getFromIndex", "(Ljava/lang/Object;)I");
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod (Handle, id_getFromIndex_Ljava_lang_Object_, new JValue (p0));
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, id_getFromIndex_Ljava_lang_Object_, new JValue (p0));
+				return __ret;
+			}
+
+			static Delegate cb_isPassword_Ljava_lang_Object_;
+			#pragma warning disable 0169
+			static Delegate GetIsPassword_Ljava_lang_Object_Handler ()
+			{
+				if (cb_isPassword_Ljava_lang_Object_ == null)
+					cb_isPassword_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_IsPassword_Ljava_lang_Object_);
+				return cb_isPassword_Ljava_lang_Object_;
+			}
+
+			static bool n_IsPassword_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.IsPassword (p0);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_isPassword_Ljava_lang_Object_;
+			[Register ("isPassword", "(Ljava/lang/Object;)Z", "GetIsPassword_Ljava_lang_Object_Handler")]
+			public virtual bool IsPassword (global::Java.Lang.Object p0)
+			{
+				if (id_isPassword_Ljava_lang_Object_ == IntPtr.Zero)
+					id_isPassword_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "isPassword", "(Ljava/lang/Object;)Z");
+				bool __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallBooleanMethod (Handle, id_isPassword_Ljava_lang_Object_, new JValue (p0));
+				else
+					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_isPassword_Ljava_lang_Object_, new JValue (p0));
+				return __ret;
+			}
+
+			static Delegate cb_isScrollable_Ljava_lang_Object_;
+			#pragma warning disable 0169
+			static Delegate GetIsScrollable_Ljava_lang_Object_Handler ()
+			{
+				if (cb_isScrollable_Ljava_lang_Object_ == null)
+					cb_isScrollable_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_IsScrollable_Ljava_lang_Object_);
+				return cb_isScrollable_Ljava_lang_Object_;
+			}
+
+			static bool n_IsScrollable_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.IsScrollable (p0);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_isScrollable_Ljava_lang_Object_;
+			[Register ("isScrollable", "(Ljava/lang/Object;)Z", "GetIsScrollable_Ljava_lang_Object_Handler")]
+			public virtual bool IsScrollable (global::Java.Lang.Object p0)
+			{
+				if (id_isScrollable_Ljava_lang_Object_ == IntPtr.Zero)
+					id_isScrollable_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "isScrollable", "(Ljava/lang/Object;)Z");
+				bool __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallBooleanMethod (Handle, id_isScrollable_Ljava_lang_Object_, new JValue (p0));
+				else
+					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_isScrollable_Ljava_lang_Object_, new JValue (p0));
+				return __ret;
+			}
+
+			static Delegate cb_obtain;
+			#pragma warning disable 0169
+			static Delegate GetObtainHandler ()
+			{
+				if (cb_obtain == null)
+					cb_obtain = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Obtain);
+				return cb_obtain;
+			}
+
+			static IntPtr n_Obtain (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.ToLocalJniHandle (__this.Obtain ());
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_obtain;
+			[Register ("obtain", "()Ljava/lang/Object;", "GetObtainHandler")]
+			public virtual global::Java.Lang.Object Obtain ()
+			{
+				if (id_obtain == IntPtr.Zero)
+					id_obtain = JNIEnv.GetMethodID (class_ref, "obtain", "()Ljava/lang/Object;");
+				global::Java.Lang.Object __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_obtain), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_obtain), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			}
+
+			static Delegate cb_obtain_Ljava_lang_Object_;
+			#pragma warning disable 0169
+			static Delegate GetObtain_Ljava_lang_Object_Handler ()
+			{
+				if (cb_obtain_Ljava_lang_Object_ == null)
+					cb_obtain_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Obtain_Ljava_lang_Object_);
+				return cb_obtain_Ljava_lang_Object_;
+			}
+
+			static IntPtr n_Obtain_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.ToLocalJniHandle (__this.Obtain (p0));
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_obtain_Ljava_lang_Object_;
+			[Register ("obtain", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetObtain_Ljava_lang_Object_Handler")]
+			public virtual global::Java.Lang.Object Obtain (global::Java.Lang.Object p0)
+			{
+				if (id_obtain_Ljava_lang_Object_ == IntPtr.Zero)
+					id_obtain_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "obtain", "(Ljava/lang/Object;)Ljava/lang/Object;");
+				global::Java.Lang.Object __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_obtain_Ljava_lang_Object_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_obtain_Ljava_lang_Object_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			}
+
+			static Delegate cb_recycle_Ljava_lang_Object_;
+			#pragma warning disable 0169
+			static Delegate GetRecycle_Ljava_lang_Object_Handler ()
+			{
+				if (cb_recycle_Ljava_lang_Object_ == null)
+					cb_recycle_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Recycle_Ljava_lang_Object_);
+				return cb_recycle_Ljava_lang_Object_;
+			}
+
+			static void n_Recycle_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.Recycle (p0);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_recycle_Ljava_lang_Object_;
+			[Register ("recycle", "(Ljava/lang/Object;)V", "GetRecycle_Ljava_lang_Object_Handler")]
+			public virtual void Recycle (global::Java.Lang.Object p0)
+			{
+				if (id_recycle_Ljava_lang_Object_ == IntPtr.Zero)
+					id_recycle_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "recycle", "(Ljava/lang/Object;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_recycle_Ljava_lang_Object_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_recycle_Ljava_lang_Object_, new JValue (p0));
+			}
+
+			static Delegate cb_setAddedCount_Ljava_lang_Object_I;
+			#pragma warning disable 0169
+			static Delegate GetSetAddedCount_Ljava_lang_Object_IHandler ()
+			{
+				if (cb_setAddedCount_Ljava_lang_Object_I == null)
+					cb_setAddedCount_Ljava_lang_Object_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_SetAddedCount_Ljava_lang_Object_I);
+				return cb_setAddedCount_Ljava_lang_Object_I;
+			}
+
+			static void n_SetAddedCount_Ljava_lang_Object_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.SetAddedCount (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setAddedCount_Ljava_lang_Object_I;
+			[Register ("setAddedCount", "(Ljava/lang/Object;I)V", "GetSetAddedCount_Ljava_lang_Object_IHandler")]
+			public virtual void SetAddedCount (global::Java.Lang.Object p0, int p1)
+			{
+				if (id_setAddedCount_Ljava_lang_Object_I == IntPtr.Zero)
+					id_setAddedCount_Ljava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "setAddedCount", "(Ljava/lang/Object;I)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAddedCount_Ljava_lang_Object_I, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setAddedCount_Ljava_lang_Object_I, new JValue (p0), new JValue (p1));
+			}
+
+			static Delegate cb_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			#pragma warning disable 0169
+			static Delegate GetSetBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_Handler ()
+			{
+				if (cb_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_ == null)
+					cb_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_);
+				return cb_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			}
+
+			static void n_SetBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.ICharSequence p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.SetBeforeText (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			[Register ("setBeforeText", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_Handler")]
+			public virtual void SetBeforeText (global::Java.Lang.Object p0, global::Java.Lang.ICharSequence p1)
+			{
+				if (id_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setBeforeText", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V");
+				IntPtr native_p1 = CharSequence.ToLocalJniHandle (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setBeforeText_Ljava_lang_Object_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+
+			static Delegate cb_setChecked_Ljava_lang_Object_Z;
+			#pragma warning disable 0169
+			static Delegate GetSetChecked_Ljava_lang_Object_ZHandler ()
+			{
+				if (cb_setChecked_Ljava_lang_Object_Z == null)
+					cb_setChecked_Ljava_lang_Object_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, bool>) n_SetChecked_Ljava_lang_Object_Z);
+				return cb_setChecked_Ljava_lang_Object_Z;
+			}
+
+			static void n_SetChecked_Ljava_lang_Object_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.SetChecked (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setChecked_Ljava_lang_Object_Z;
+			[Register ("setChecked", "(Ljava/lang/Object;Z)V", "GetSetChecked_Ljava_lang_Object_ZHandler")]
+			public virtual void SetChecked (global::Java.Lang.Object p0, bool p1)
+			{
+				if (id_setChecked_Ljava_lang_Object_Z == IntPtr.Zero)
+					id_setChecked_Ljava_lang_Object_Z = JNIEnv.GetMethodID (class_ref, "setChecked", "(Ljava/lang/Object;Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setChecked_Ljava_lang_Object_Z, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setChecked_Ljava_lang_Object_Z, new JValue (p0), new JValue (p1));
+			}
+
+			static Delegate cb_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			#pragma warning disable 0169
+			static Delegate GetSetClassName_Ljava_lang_Object_Ljava_lang_CharSequence_Handler ()
+			{
+				if (cb_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_ == null)
+					cb_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetClassName_Ljava_lang_Object_Ljava_lang_CharSequence_);
+				return cb_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			}
+
+			static void n_SetClassName_Ljava_lang_Object_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.ICharSequence p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.SetClassName (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			[Register ("setClassName", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetClassName_Ljava_lang_Object_Ljava_lang_CharSequence_Handler")]
+			public virtual void SetClassName (global::Java.Lang.Object p0, global::Java.Lang.ICharSequence p1)
+			{
+				if (id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setClassName", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V");
+				IntPtr native_p1 = CharSequence.ToLocalJniHandle (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+
+			static Delegate cb_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			#pragma warning disable 0169
+			static Delegate GetSetContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_Handler ()
+			{
+				if (cb_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_ == null)
+					cb_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_);
+				return cb_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			}
+
+			static void n_SetContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.ICharSequence p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.SetContentDescription (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			[Register ("setContentDescription", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V", "GetSetContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_Handler")]
+			public virtual void SetContentDescription (global::Java.Lang.Object p0, global::Java.Lang.ICharSequence p1)
+			{
+				if (id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setContentDescription", "(Ljava/lang/Object;Ljava/lang/CharSequence;)V");
+				IntPtr native_p1 = CharSequence.ToLocalJniHandle (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+
+			static Delegate cb_setCurrentItemIndex_Ljava_lang_Object_I;
+			#pragma warning disable 0169
+			static Delegate GetSetCurrentItemIndex_Ljava_lang_Object_IHandler ()
+			{
+				if (cb_setCurrentItemIndex_Ljava_lang_Object_I == null)
+					cb_setCurrentItemIndex_Ljava_lang_Object_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_SetCurrentItemIndex_Ljava_lang_Object_I);
+				return cb_setCurrentItemIndex_Ljava_lang_Object_I;
+			}
+
+			static void n_SetCurrentItemIndex_Ljava_lang_Object_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.SetCurrentItemIndex (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setCurrentItemIndex_Ljava_lang_Object_I;
+			[Register ("setCurrentItemIndex", "(Ljava/lang/Object;I)V", "GetSetCurrentItemIndex_Ljava_lang_Object_IHandler")]
+			public virtual void SetCurrentItemIndex (global::Java.Lang.Object p0, int p1)
+			{
+				if (id_setCurrentItemIndex_Ljava_lang_Object_I == IntPtr.Zero)
+					id_setCurrentItemIndex_Ljava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "setCurrentItemIndex", "(Ljava/lang/Object;I)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCurrentItemIndex_Ljava_lang_Object_I, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setCurrentItemIndex_Ljava_lang_Object_I, new JValue (p0), new JValue (p1));
+			}
+
+			static Delegate cb_setEnabled_Ljava_lang_Object_Z;
+			#pragma warning disable 0169
+			static Delegate GetSetEnabled_Ljava_lang_Object_ZHandler ()
+			{
+				if (cb_setEnabled_Ljava_lang_Object_Z == null)
+					cb_setEnabled_Ljava_lang_Object_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, bool>) n_SetEnabled_Ljava_lang_Object_Z);
+				return cb_setEnabled_Ljava_lang_Object_Z;
+			}
+
+			static void n_SetEnabled_Ljava_lang_Object_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.SetEnabled (p0, p1);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_setEnabled_Ljava_lang_Object_Z;
+			[Register ("setEnabled", "(Ljava/lang/Object;Z)V", "GetSetEnabled_Ljava_lang_Object_ZHandler")]
+			public virtual void SetEnabled (global::Java.Lang.Object p0, bool p1)
+			{
+				if (id_setEnabled_Ljava_lang_Object_Z == IntPtr.Zero)
+					id_setEnabled_Ljava_lang_Object_Z = JNIEnv.GetMethodID (class_ref, "setEnabled", "(Ljava/lang/Object;Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEnabled_Ljava_lang_Object_Z, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setEnabled_Ljava_lang_Object_Z, new JValue (p0), new JValue (p1));
+			}
+
+			static IntPtr id_setToIndex_Ljava_lang_Object_I;
+			[Register ("setToIndex", "(Ljava/lang/Object;I)V", "GetSetToIndex_Ljava_lang_Object_IHandler")]
+			public virtual void SetToIndex (global::Java.Lang.Object p0, int p1)
+			{
+				if (id_setToIndex_Ljava_lang_Object_I == IntPtr.Zero)
+					id_setToIndex_Ljava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "setToIndex", "(Ljava/lang/Object;I)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setToIndex_Ljava_lang_Object_I, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setToIndex_Ljava_lang_Object_I, new JValue (p0), new JValue (p1));
+			}
 		}
 	}
 

@@ -15,6 +15,131 @@ namespace Android.Support.V4.View.Accessibility {
 
 	partial class AccessibilityNodeInfoCompat {
 		partial class IAccessibilityNodeInfoImplInvoker {
+
+			IntPtr class_ref;
+
+			public static IAccessibilityNodeInfoImpl GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<IAccessibilityNodeInfoImpl> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "android.support.v4.view.accessibility.AccessibilityNodeInfoCompat.AccessibilityNodeInfoImpl"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public IAccessibilityNodeInfoImplInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("android/support/v4/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityNodeInfoImpl");
+
+			protected override IntPtr ThresholdClass {
+				get { return this.class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (IAccessibilityNodeInfoImplInvoker); }
+			}
+
+			static Delegate cb_addChild_Ljava_lang_Object_Landroid_view_View_;
+			static Delegate cb_addChild_Ljava_lang_Object_Landroid_view_View_I;
+			static Delegate cb_findAccessibilityNodeInfosByText_Ljava_lang_Object_Ljava_lang_String_;
+			static Delegate cb_findFocus_Ljava_lang_Object_I;
+			static Delegate cb_focusSearch_Ljava_lang_Object_I;
+			static Delegate cb_getActions_Ljava_lang_Object_;
+			static Delegate cb_getBoundsInParent_Ljava_lang_Object_Landroid_graphics_Rect_;
+			static Delegate cb_getBoundsInScreen_Ljava_lang_Object_Landroid_graphics_Rect_;
+			static Delegate cb_getChildCount_Ljava_lang_Object_;
+			static Delegate cb_getChild_Ljava_lang_Object_I;
+			static Delegate cb_getClassName_Ljava_lang_Object_;
+			static Delegate cb_getContentDescription_Ljava_lang_Object_;
+			static Delegate cb_getMovementGranularities_Ljava_lang_Object_;
+			static Delegate cb_getPackageName_Ljava_lang_Object_;
+			static Delegate cb_getParent_Ljava_lang_Object_;
+			static Delegate cb_getText_Ljava_lang_Object_;
+			static Delegate cb_performAction_Ljava_lang_Object_ILandroid_os_Bundle_;
+			static Delegate cb_recycle_Ljava_lang_Object_;
+			static Delegate cb_setAccessibilityFocused_Ljava_lang_Object_Z;
+			static Delegate cb_setBoundsInParent_Ljava_lang_Object_Landroid_graphics_Rect_;
+			static Delegate cb_setBoundsInScreen_Ljava_lang_Object_Landroid_graphics_Rect_;
+			static Delegate cb_setCheckable_Ljava_lang_Object_Z;
+			static Delegate cb_setChecked_Ljava_lang_Object_Z;
+			static Delegate cb_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static Delegate cb_setClickable_Ljava_lang_Object_Z;
+			static Delegate cb_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static Delegate cb_setEnabled_Ljava_lang_Object_Z;
+			static Delegate cb_setFocusable_Ljava_lang_Object_Z;
+			static Delegate cb_setFocused_Ljava_lang_Object_Z;
+			static Delegate cb_setLongClickable_Ljava_lang_Object_Z;
+			static Delegate cb_setMovementGranularities_Ljava_lang_Object_I;
+			static Delegate cb_setPackageName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static Delegate cb_setParent_Ljava_lang_Object_Landroid_view_View_;
+			static Delegate cb_setParent_Ljava_lang_Object_Landroid_view_View_I;
+			static Delegate cb_setPassword_Ljava_lang_Object_Z;
+			static Delegate cb_setScrollable_Ljava_lang_Object_Z;
+			static Delegate cb_setSelected_Ljava_lang_Object_Z;
+			static Delegate cb_setSource_Ljava_lang_Object_Landroid_view_View_;
+			static Delegate cb_setSource_Ljava_lang_Object_Landroid_view_View_I;
+			static Delegate cb_setText_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			static Delegate cb_setVisibleToUser_Ljava_lang_Object_Z;
+			IntPtr id_addChild_Ljava_lang_Object_Landroid_view_View_;
+			IntPtr id_addChild_Ljava_lang_Object_Landroid_view_View_I;
+			IntPtr id_findAccessibilityNodeInfosByText_Ljava_lang_Object_Ljava_lang_String_;
+			IntPtr id_findFocus_Ljava_lang_Object_I;
+			IntPtr id_focusSearch_Ljava_lang_Object_I;
+			IntPtr id_getActions_Ljava_lang_Object_;
+			IntPtr id_getBoundsInParent_Ljava_lang_Object_Landroid_graphics_Rect_;
+			IntPtr id_getBoundsInScreen_Ljava_lang_Object_Landroid_graphics_Rect_;
+			IntPtr id_getChildCount_Ljava_lang_Object_;
+			IntPtr id_getChild_Ljava_lang_Object_I;
+			IntPtr id_getClassName_Ljava_lang_Object_;
+			IntPtr id_getContentDescription_Ljava_lang_Object_;
+			IntPtr id_getMovementGranularities_Ljava_lang_Object_;
+			IntPtr id_getPackageName_Ljava_lang_Object_;
+			IntPtr id_getParent_Ljava_lang_Object_;
+			IntPtr id_getText_Ljava_lang_Object_;
+			IntPtr id_performAction_Ljava_lang_Object_I;
+			IntPtr id_performAction_Ljava_lang_Object_ILandroid_os_Bundle_;
+			IntPtr id_recycle_Ljava_lang_Object_;
+			IntPtr id_setAccessibilityFocused_Ljava_lang_Object_Z;
+			IntPtr id_setBoundsInParent_Ljava_lang_Object_Landroid_graphics_Rect_;
+			IntPtr id_setBoundsInScreen_Ljava_lang_Object_Landroid_graphics_Rect_;
+			IntPtr id_setCheckable_Ljava_lang_Object_Z;
+			IntPtr id_setChecked_Ljava_lang_Object_Z;
+			IntPtr id_setClassName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			IntPtr id_setClickable_Ljava_lang_Object_Z;
+			IntPtr id_setContentDescription_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			IntPtr id_setEnabled_Ljava_lang_Object_Z;
+			IntPtr id_setFocusable_Ljava_lang_Object_Z;
+			IntPtr id_setFocused_Ljava_lang_Object_Z;
+			IntPtr id_setLongClickable_Ljava_lang_Object_Z;
+			IntPtr id_setMovementGranularities_Ljava_lang_Object_I;
+			IntPtr id_setPackageName_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			IntPtr id_setParent_Ljava_lang_Object_Landroid_view_View_;
+			IntPtr id_setParent_Ljava_lang_Object_Landroid_view_View_I;
+			IntPtr id_setPassword_Ljava_lang_Object_Z;
+			IntPtr id_setScrollable_Ljava_lang_Object_Z;
+			IntPtr id_setSelected_Ljava_lang_Object_Z;
+			IntPtr id_setSource_Ljava_lang_Object_Landroid_view_View_;
+			IntPtr id_setSource_Ljava_lang_Object_Landroid_view_View_I;
+			IntPtr id_setText_Ljava_lang_Object_Ljava_lang_CharSequence_;
+			IntPtr id_setVisibleToUser_Ljava_lang_Object_Z;
+
 			// methods
 			public bool PerformAction (Java.Lang.Object p0, int p1)
 			{
