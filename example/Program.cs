@@ -7,6 +7,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Support.V4.Content;
+using Android.Support.V4.View.Accessibility;
 using Android.Support.V4.Widget;
 using Jvm;
 
@@ -20,6 +21,7 @@ static class Program {
 		SimpleCursorAdapterJob ();
 		RemoteControlClientJob ();
 		NetworkInfoJob ();
+		AccessibilityRecordJob ();
 	}
 
 	// The host app's manifest: Detail -> List -> Home, List naming its parent relative to the package.
@@ -263,5 +265,40 @@ static class Program {
 			parcel.setDataPosition (0);
 			Console.WriteLine ($"{info.TypeName}: type {info.Type}, available {info.IsAvailable}, contents {info.DescribeContents ()}, parcel [{parcel.readInt ()}, {parcel.readString ()}, {parcel.readInt ()}]");
 		}
+	}
+
+	// A managed record impl: Java's getItemCount reaches it through its n_ callback.
+	class CappedRecordImpl : AccessibilityRecordCompat.AccessibilityRecordIcsImpl {
+		public CappedRecordImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JNIEnv.CreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public override int GetItemCount (Java.Lang.Object p0)
+		{
+			int count = base.GetItemCount (p0);
+			Console.WriteLine ($"managed impl: item count {count}, capped at 10");
+			return Math.Min (count, 10);
+		}
+	}
+
+	static void AccessibilityRecordJob ()
+	{
+		Console.WriteLine ("== AccessibilityRecordCompat");
+		var record = new Jvm.android.view.accessibility.AccessibilityRecord ();
+		record.setSource (new Jvm.android.view.View (42));
+		var compat = Vm.Wrap<AccessibilityRecordCompat> (new Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat (record));
+		compat.ItemCount = 25;
+		compat.FromIndex = 5;
+		compat.ScrollY = 120;
+		compat.MaxScrollY = 400;
+		compat.Scrollable = true;
+		Console.WriteLine ($"Ics impl: items {compat.ItemCount}, from {compat.FromIndex}, scrollY {compat.ScrollY}, max scrollY {compat.MaxScrollY} (no max scroll on Ics), scrollable {compat.Scrollable}, source {compat.Source != null}");
+		var stub = Vm.Wrap<AccessibilityRecordCompat.AccessibilityRecordStubImpl> (new Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.AccessibilityRecordStubImpl ());
+		Console.WriteLine ($"Stub impl: items {stub.GetItemCount (compat.Impl)}, scrollable {stub.IsScrollable (compat.Impl)}, obtain {stub.Obtain ()?.ToString () ?? "null"}");
+		var saved = Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.IMPL;
+		Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.IMPL = (Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.AccessibilityRecordImpl) Vm.Unwrap (new CappedRecordImpl ());
+		Console.WriteLine ($"through the managed impl: items {compat.ItemCount}");
+		Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.IMPL = saved;
 	}
 }
