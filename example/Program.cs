@@ -22,6 +22,7 @@ static class Program {
 		RemoteControlClientJob ();
 		NetworkInfoJob ();
 		AccessibilityRecordJob ();
+		AccessibilityNodeInfoJob ();
 	}
 
 	// The host app's manifest: Detail -> List -> Home, List naming its parent relative to the package.
@@ -300,5 +301,41 @@ static class Program {
 		Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.IMPL = (Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.AccessibilityRecordImpl) Vm.Unwrap (new CappedRecordImpl ());
 		Console.WriteLine ($"through the managed impl: items {compat.ItemCount}");
 		Jvm.android.support.v4.view.accessibility.AccessibilityRecordCompat.IMPL = saved;
+	}
+
+	static void AccessibilityNodeInfoJob ()
+	{
+		Console.WriteLine ("== AccessibilityNodeInfoCompat");
+		var form = new Jvm.android.view.View (1);
+		var name = new Jvm.android.view.View (2);
+		var send = new Jvm.android.view.View (3);
+		Java.Lang.Object Node (Jvm.android.view.View view) => Vm.Wrap<Java.Lang.Object> (Jvm.android.view.accessibility.AccessibilityNodeInfo.obtain (view));
+		var impl = Vm.Wrap<AccessibilityNodeInfoCompat.IAccessibilityNodeInfoImpl> (Jvm.android.support.v4.view.accessibility.AccessibilityNodeInfoCompat.IMPL);
+		var root = Node (form);
+		impl.AddChild (root, Vm.Wrap<Android.Views.View> (name));
+		impl.AddChild (root, Vm.Wrap<Android.Views.View> (send));
+		impl.SetClassName (root, new Java.Lang.String ("android.widget.LinearLayout"));
+		impl.SetContentDescription (Node (name), new Java.Lang.String ("Name"));
+		impl.SetText (Node (send), new Java.Lang.String ("Send"));
+		impl.SetFocusable (Node (name), true);
+		impl.SetFocusable (Node (send), true);
+		impl.SetFocused (Node (name), true);
+		impl.SetBoundsInParent (Node (send), Vm.Wrap<Android.Graphics.Rect> (new Jvm.android.graphics.Rect (0, 40, 80, 70)));
+		var bounds = new Jvm.android.graphics.Rect ();
+		impl.GetBoundsInParent (Node (send), Vm.Wrap<Android.Graphics.Rect> (bounds));
+		Jvm.android.view.accessibility.AccessibilityNodeInfo.obtain (send).addAction (Jvm.android.view.accessibility.AccessibilityNodeInfo.ACTION_CLICK);
+		Console.WriteLine ($"{impl.GetClassNameFormatted (root)}: {impl.GetChildCount (root)} children; child 1 text {impl.GetTextFormatted (impl.GetChild (root, 1))}, bounds {bounds}");
+		Console.WriteLine ($"parent of Send is the form: {impl.GetParent (Node (send)) == root}; found by \"nam\": {impl.FindAccessibilityNodeInfosByText (root, "nam").Count}");
+		Console.WriteLine ($"input focus: {impl.GetContentDescriptionFormatted (impl.FindFocus (root, 1))}; next focusable: {impl.GetTextFormatted (impl.FocusSearch (Node (name), 2))}");
+		Console.WriteLine ($"click Send: {impl.PerformAction (Node (send), Jvm.android.view.accessibility.AccessibilityNodeInfo.ACTION_CLICK)}, select Send: {impl.PerformAction (Node (send), Jvm.android.view.accessibility.AccessibilityNodeInfo.ACTION_SELECT)}");
+
+		var managed = new RecordingNodeInfoImpl (new Jvm.android.support.v4.view.accessibility.AccessibilityNodeInfoCompat.AccessibilityNodeInfoJellybeanImpl ());
+		object saved = Jvm.android.support.v4.view.accessibility.AccessibilityNodeInfoCompat.IMPL;
+		Jvm.android.support.v4.view.accessibility.AccessibilityNodeInfoCompat.IMPL = Vm.Unwrap (managed);
+		var list = new Jvm.android.support.v4.view.accessibility.AccessibilityNodeInfoCompat (Jvm.android.view.accessibility.AccessibilityNodeInfo.obtain (new Jvm.android.view.View (20)));
+		list.addChild (new Jvm.android.view.View (21));
+		list.getChild (0).setText ("Row 1");
+		Console.WriteLine ($"through the managed impl: {list.getChildCount ()} child, text {list.getChild (0).getText ()}; calls {string.Join (", ", managed.Calls)}");
+		Jvm.android.support.v4.view.accessibility.AccessibilityNodeInfoCompat.IMPL = saved;
 	}
 }

@@ -183,6 +183,7 @@ namespace Android.Support.V4.View.Accessibility {
 			void SetMovementGranularities (Java.Lang.Object p0, int p1);
 		}
 
+		[global::Android.Runtime.Register ("android/support/v4/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityNodeInfoImpl", DoNotGenerateAcw=true)]
 		internal partial class IAccessibilityNodeInfoImplInvoker : Java.Lang.Object, IAccessibilityNodeInfoImpl {
 
 			/// <summary>

@@ -141,6 +141,24 @@ namespace Android.Support.V4.View.Accessibility {
 			IntPtr id_setVisibleToUser_Ljava_lang_Object_Z;
 
 			// methods
+#pragma warning disable 0169
+			static Delegate cb_performAction_Ljava_lang_Object_I;
+			private static Delegate GetPerformAction_Ljava_lang_Object_IHandler ()
+			{
+				if (cb_performAction_Ljava_lang_Object_I == null)
+					cb_performAction_Ljava_lang_Object_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, bool>) n_PerformAction_Ljava_lang_Object_I);
+				return cb_performAction_Ljava_lang_Object_I;
+			}
+
+			private static bool n_PerformAction_Ljava_lang_Object_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+			{
+				global::Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat.IAccessibilityNodeInfoImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.Accessibility.AccessibilityNodeInfoCompat.IAccessibilityNodeInfoImpl> (native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+				bool __ret = __this.PerformAction (p0, p1);
+				return __ret;
+			}
+#pragma warning restore 0169
+
 			public bool PerformAction (Java.Lang.Object p0, int p1)
 			{
 				// The zero check means the method-ID lookup runs only on the first call; later

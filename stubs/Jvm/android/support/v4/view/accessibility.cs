@@ -323,8 +323,9 @@ namespace Jvm.android.support.v4.view.accessibility {
 	}
 
 	public class AccessibilityNodeInfoCompat : java.lang.Object {
-		// The impl for this platform level; the host may install another.
-		public static AccessibilityNodeInfoImpl IMPL = new AccessibilityNodeInfoJellybeanImpl ();
+		// The impl for this platform level; the host may install another, a managed one too (an
+		// object whose Java class implements AccessibilityNodeInfoImpl), hence the plain type.
+		public static object IMPL = new AccessibilityNodeInfoJellybeanImpl ();
 
 		const string Node = "(Ljava/lang/Object;";
 		readonly object mInfo;
