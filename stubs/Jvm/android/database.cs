@@ -16,8 +16,6 @@ namespace Jvm.android.database {
 namespace Jvm.android.database {
 
 	public interface Cursor {
-		int getCount ();
-		int getPosition ();
 		bool moveToPosition (int position);
 		int getColumnIndex (string columnName);
 		int getColumnIndexOrThrow (string columnName);
@@ -36,16 +34,12 @@ namespace Jvm.android.database {
 		}
 
 		public void addRow (params object[] columnValues) { rows.Add (columnValues); }
-		public int getCount () { return rows.Count; }
-		public int getPosition () { return position; }
 
 		public bool moveToPosition (int position)
 		{
 			this.position = System.Math.Max (-1, System.Math.Min (position, rows.Count));
 			return this.position >= 0 && this.position < rows.Count;
 		}
-
-		public bool moveToNext () { return moveToPosition (position + 1); }
 
 		public int getColumnIndex (string columnName)
 		{

@@ -43,7 +43,6 @@ namespace Jvm.android.view.accessibility {
 		public void setToIndex (int value) { toIndex = value; }
 		public int getCurrentItemIndex () { return currentItemIndex; }
 		public void setCurrentItemIndex (int value) { currentItemIndex = value; }
-		public int getAddedCount () { return addedCount; }
 		public void setAddedCount (int value) { addedCount = value; }
 		public int getRemovedCount () { return removedCount; }
 		public void setRemovedCount (int value) { removedCount = value; }

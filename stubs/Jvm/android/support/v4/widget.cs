@@ -5,17 +5,15 @@
 namespace Jvm.android.support.v4.widget {
 
 	public abstract class CursorAdapter : java.lang.Object {
-		public const int FLAG_AUTO_REQUERY = 1, FLAG_REGISTER_CONTENT_OBSERVER = 2;
+		public const int FLAG_AUTO_REQUERY = 1;
 
 		protected android.content.Context mContext;
 		protected android.database.Cursor mCursor;
-		protected bool mDataValid;
 
 		protected CursorAdapter (android.content.Context context, android.database.Cursor c, int flags)
 		{
 			mContext = context;
 			mCursor = c;
-			mDataValid = c != null;
 		}
 
 		public virtual android.database.Cursor getCursor () { return mCursor; }
@@ -23,7 +21,6 @@ namespace Jvm.android.support.v4.widget {
 		public virtual void changeCursor (android.database.Cursor cursor)
 		{
 			mCursor = cursor;
-			mDataValid = cursor != null;
 		}
 
 		public virtual object convertToString (android.database.Cursor cursor)
@@ -91,7 +88,7 @@ namespace Jvm.android.support.v4.widget {
 				else if (v is android.widget.ImageView)
 					Vm.Invoke (this, "setViewImage", "(Landroid/widget/ImageView;Ljava/lang/String;)V", v, text);
 				else
-					throw new Java.Lang.IllegalStateException (v.getClass ().getName () + " is not a  view that can be bounds by this SimpleCursorAdapter");
+					throw new Java.Lang.IllegalStateException (v.getClass ().getName () + " is not a view that can be bound by this SimpleCursorAdapter");
 			}
 		}
 
