@@ -460,14 +460,17 @@ static Delegate GetSetTransportControlFlags_IHandler ()
 				// it is deleted below.
 				IntPtr native_value = JNIEnv.NewString (value);
 				global::Android.Media.RemoteControlClient.MetadataEditor __ret;
-				// The key goes across as its int value and the text as the new Java string.
-				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Android.Media.RemoteControlClient.MetadataEditor> (JNIEnv.CallObjectMethod (Handle, id_putString_ILjava_lang_String_, new JValue ((int) key), new JValue (native_value)), JniHandleOwnership.TransferLocalRef);
-				else
-					__ret = global::Java.Lang.Object.GetObject<global::Android.Media.RemoteControlClient.MetadataEditor> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_putString_ILjava_lang_String_, new JValue ((int) key), new JValue (native_value)), JniHandleOwnership.TransferLocalRef);
-				// Frees the temporary Java string once the call returns; without this, repeated
-				// PutString calls would keep piling up local references for the current thread.
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					// The key goes across as its int value and the text as the new Java string.
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Android.Media.RemoteControlClient.MetadataEditor> (JNIEnv.CallObjectMethod (Handle, id_putString_ILjava_lang_String_, new JValue ((int) key), new JValue (native_value)), JniHandleOwnership.TransferLocalRef);
+					else
+						__ret = global::Java.Lang.Object.GetObject<global::Android.Media.RemoteControlClient.MetadataEditor> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_putString_ILjava_lang_String_, new JValue ((int) key), new JValue (native_value)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// Frees the temporary Java string once the call returns or throws; without this,
+					// repeated PutString calls would keep piling up local references for the current thread.
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 				return __ret;
 			}
 
