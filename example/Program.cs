@@ -268,21 +268,6 @@ static class Program {
 		}
 	}
 
-	// A managed record impl: Java's getItemCount reaches it through its n_ callback.
-	class CappedRecordImpl : AccessibilityRecordCompat.AccessibilityRecordIcsImpl {
-		public CappedRecordImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (JNIEnv.CreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-		}
-
-		public override int GetItemCount (Java.Lang.Object p0)
-		{
-			int count = base.GetItemCount (p0);
-			Console.WriteLine ($"managed impl: item count {count}, capped at 10");
-			return Math.Min (count, 10);
-		}
-	}
-
 	static void AccessibilityRecordJob ()
 	{
 		Console.WriteLine ("== AccessibilityRecordCompat");

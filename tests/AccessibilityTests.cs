@@ -1,5 +1,3 @@
-using System;
-using Android.Runtime;
 using Android.Support.V4.View.Accessibility;
 using Jvm;
 using Xunit;
@@ -66,20 +64,11 @@ namespace Tests {
 			Assert.Null (stub.GetSource (record));
 		}
 
-		class CappedImpl : AccessibilityRecordCompat.AccessibilityRecordIcsImpl {
-			public CappedImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				SetHandle (JNIEnv.CreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-			}
-
-			public override int GetItemCount (Java.Lang.Object p0) { return Math.Min (base.GetItemCount (p0), 10); }
-		}
-
 		[Fact]
 		public void JavaSideReachesAManagedRecordImplOverride ()
 		{
 			var saved = JvmRecordCompat.IMPL;
-			JvmRecordCompat.IMPL = (JvmRecordCompat.AccessibilityRecordImpl) Vm.Unwrap (new CappedImpl ());
+			JvmRecordCompat.IMPL = (JvmRecordCompat.AccessibilityRecordImpl) Vm.Unwrap (new CappedRecordImpl ());
 			try {
 				var compat = Vm.Wrap<AccessibilityRecordCompat> (new JvmRecordCompat (new JvmRecord ()));
 				compat.ItemCount = 25;
